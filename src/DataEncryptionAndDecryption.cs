@@ -14,7 +14,7 @@ namespace Pashto_typing
         #region ENCRYPT DATA
         public static void EncryptData()
         {
-            string userFilePath = GetFolderPath(SpecialFolder.LocalApplicationData) + "\\Pashto Typing Master\\Users.txt" ;
+            string userFilePath = GetFolderPath(SpecialFolder.LocalApplicationData) + "/Pashto Typing Master/Users.txt" ;
             string read = ReadAllText(userFilePath);
             if(!(read[0] == '<' ))
                 return;
@@ -30,7 +30,7 @@ namespace Pashto_typing
         #region DECRYPT DATA
         public static void DecryptData()
         {
-            string userFilePath = GetFolderPath(SpecialFolder.LocalApplicationData) + "\\Pashto Typing Master\\Users.txt";
+            string userFilePath = GetFolderPath(SpecialFolder.LocalApplicationData) + "/Pashto Typing Master/Users.txt";
 
             string read = ReadAllText(userFilePath);
             if ((read[0] == '<'))

@@ -58,7 +58,7 @@ namespace Pashto_typing
                 comboBox1.SelectedIndex = 0;
                 // The path is relative to the current working directory, and FromFile throws if
                 // the file is missing.
-                panel3.BackgroundImage = Image.FromFile(@"keys\Keyboard Guide Windows.png");
+                panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Windows.png");
 
                 WindowsInstructions.Visible = true;
                 Liwalinstructions.Visible = false;
@@ -66,7 +66,7 @@ namespace Pashto_typing
             else
             {
                 comboBox1.SelectedIndex = 1;
-                panel3.BackgroundImage = Image.FromFile(@"keys\Keyboard Guide Liwal.png");
+                panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Liwal.png");
                 Liwalinstructions.Visible = true;
                 WindowsInstructions.Visible = false;
             }
@@ -85,13 +85,13 @@ namespace Pashto_typing
             // Index 0 is the Windows layout; every other index, including -1, shows Liwal.
             if (comboBox1.SelectedIndex == 0)
             {
-                panel3.BackgroundImage = Image.FromFile(@"keys\Keyboard Guide Windows.png");
+                panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Windows.png");
                 WindowsInstructions.Visible = true;
                 Liwalinstructions.Visible = false;
             }
             else
             {
-                panel3.BackgroundImage = Image.FromFile(@"keys\Keyboard Guide Liwal.png");
+                panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Liwal.png");
                 Liwalinstructions.Visible = true;
                 WindowsInstructions.Visible = false;
             }

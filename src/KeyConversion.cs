@@ -17,61 +17,61 @@ namespace Pashto_typing
 			// as 'ي' and 'ی') are separate cases.
 			switch (key) {
                 case 'ء':
-					path = @"keys\liwalhamza.png";
+					path = @"keys/liwalhamza.png";
 					break;
                 case '؛':
-					path = @"keys\liwalgaf.png";
+					path = @"keys/liwalgaf.png";
 					break;
                 case 'ة':
-					path = @"keys\liwalgardathe.png";
+					path = @"keys/liwalgardathe.png";
 					break;
 				case 'ز':
-					path = @"keys\liwalze.png";
+					path = @"keys/liwalze.png";
 					break;
 				case 'ي':
-					path = @"keys\liwalyi.png";
+					path = @"keys/liwalyi.png";
 					break;
 				case 'پ':
-					path = @"keys\liwalpe.png";
+					path = @"keys/liwalpe.png";
 					break;
 				case 'ب':
-					path = @"keys\liwalbe.png";
+					path = @"keys/liwalbe.png";
 					break;
 				case 'ظ':
-					path = @"keys\liwalzwe.png";
+					path = @"keys/liwalzwe.png";
 					break;
 				case 'ط':
-					path = @"keys\liwaltwe.png";
+					path = @"keys/liwaltwe.png";
 					break;
 				case 'ئ':
-					path = @"keys\liwalhamzaye.png";
+					path = @"keys/liwalhamzaye.png";
 					break;
 				case 'څ':
-					path = @"keys\liwalhese.png";
+					path = @"keys/liwalhese.png";
 					break;
 				case 'ځ':
-					path = @"keys\liwalheze.png";
+					path = @"keys/liwalheze.png";
 					break;
 				case 'ی':
-					path = @"keys\liwalye.png";
+					path = @"keys/liwalye.png";
 					break;
 				case 'ې':
-					path = @"keys\liwalyey.png";
+					path = @"keys/liwalyey.png";
 					break;
 				case 'ۍ':
-					path = @"keys\liwalyay.png";
+					path = @"keys/liwalyay.png";
 					break;
 				case 'ژ':
-					path = @"keys\liwalzhe.png";
+					path = @"keys/liwalzhe.png";
 					break;
 				case 'ږ':
-					path = @"keys\liwalge.png";
+					path = @"keys/liwalge.png";
 					break;
 				case 'گ':
-					path = @"keys\liwalgaf.png";
+					path = @"keys/liwalgaf.png";
 					break;
 				case 'ے':
-					path = @"keys\liwalurduye.png";
+					path = @"keys/liwalurduye.png";
 					break;
 				default:
 					// Characters the alternate layout does not cover use the standard layout's
@@ -90,165 +90,165 @@ namespace Pashto_typing
 			string path = null;
 			switch (key) {
 				case ' ':
-					path = @"keys\space.png";
+					path = @"keys/space.png";
 					break;
 				case '.':
-					path = @"keys\dot.png";
+					path = @"keys/dot.png";
 					break;
 				case '،':
-					path = @"keys\comma.png";
+					path = @"keys/comma.png";
 					break;
 				case '؟':
-					path = @"keys\QM.png";
+					path = @"keys/QM.png";
 					break;
 				case ':':
-					path = @"keys\Colon.png";
+					path = @"keys/Colon.png";
 					break;
 				case 'ا':
-					path = @"keys\alif.png";
+					path = @"keys/alif.png";
 					break;
 				case 'ب':
-					path = @"keys\Be.png";
+					path = @"keys/Be.png";
 					break;
 				case 'ت':
-					path = @"keys\the.png";
+					path = @"keys/the.png";
 					break;
                 case 'ټ':
-					path = @"keys\te.png";
+					path = @"keys/te.png";
 					break;
 				case 'ث':
-					path = @"keys\se.png";
+					path = @"keys/se.png";
 					break;
 				case 'ج':
-					path = @"keys\jeem.png";
+					path = @"keys/jeem.png";
 					break;
 				case 'چ':
-					path = @"keys\che.png";
+					path = @"keys/che.png";
 					break;
 				case 'ح':
-					path = @"keys\he.png";
+					path = @"keys/he.png";
 					break;
 				case 'خ':
-					path = @"keys\khe.png";
+					path = @"keys/khe.png";
 					break;
 				case 'څ':
-					path = @"keys\hese.png";
+					path = @"keys/hese.png";
 					break;
 				case 'ځ':
-					path = @"keys\heze.png";
+					path = @"keys/heze.png";
 					break;
 				case 'د':
-					path = @"keys\dhal.png";
+					path = @"keys/dhal.png";
 					break;
 				case 'ډ':
-					path = @"keys\daal.png";
+					path = @"keys/daal.png";
 					break;
 				case 'ذ':
-					path = @"keys\zaal.png";
+					path = @"keys/zaal.png";
 					break;
 				case 'ر':
-					path = @"keys\re.png";
+					path = @"keys/re.png";
 					break;
 				case 'ز':
-					path = @"keys\ze.png";
+					path = @"keys/ze.png";
 					break;
 				case 'س':
-					path = @"keys\seen.png";
+					path = @"keys/seen.png";
 					break;
 				case 'ش':
-					path = @"keys\sheen.png";
+					path = @"keys/sheen.png";
 					break;
 				case 'ښ':
-					path = @"keys\seenkhe.png";
+					path = @"keys/seenkhe.png";
 					break;
 				case 'ص':
-					path = @"keys\swad.png";
+					path = @"keys/swad.png";
 					break;
 				case 'ض':
-					path = @"keys\dwad.png";
+					path = @"keys/dwad.png";
 					break;
 				case 'ط':
-					path = @"keys\twe.png";
+					path = @"keys/twe.png";
 					break;
 				case 'ظ':
-					path = @"keys\zwe.png";
+					path = @"keys/zwe.png";
 					break;
 				case 'ع':
-					path = @"keys\ain.png";
+					path = @"keys/ain.png";
 					break;
 				case 'غ':
-					path = @"keys\ghen.png";
+					path = @"keys/ghen.png";
 					break;
 				case 'ف':
-					path = @"keys\fe.png";
+					path = @"keys/fe.png";
 					break;
 				case 'ق':
-					path = @"keys\qaf.png";
+					path = @"keys/qaf.png";
 					break;
 				case 'ک':
-					path = @"keys\kaf.png";
+					path = @"keys/kaf.png";
 					break;
 				case 'ګ':
-					path = @"keys\gaf.png";
+					path = @"keys/gaf.png";
 					break;
 				case 'ل':
-					path = @"keys\laam.png";
+					path = @"keys/laam.png";
 					break;
 				case 'م':
-					path = @"keys\meem.png";
+					path = @"keys/meem.png";
 					break;
 				case 'ن':
-					path = @"keys\noon.png";
+					path = @"keys/noon.png";
 					break;
 				case 'ړ':
-					path = @"keys\rhe.png";
+					path = @"keys/rhe.png";
 					break;
 				case 'ژ':
-					path = @"keys\zhe.png";
+					path = @"keys/zhe.png";
 					break;
 				case 'ڼ':
-					path = @"keys\nroon.png";
+					path = @"keys/nroon.png";
 					break;
                 case 'ږ':
-					path = @"keys\ge.png";
+					path = @"keys/ge.png";
 					break;
 				case 'ي':
-					path = @"keys\yi.png";
+					path = @"keys/yi.png";
 					break;
 				case 'ه':
-					path = @"keys\warahe.png";
+					path = @"keys/warahe.png";
 					break;
 				case 'پ':
-					path = @"keys\pe.png";
+					path = @"keys/pe.png";
 					break;
 				case 'و':
-					path = @"keys\waw.png";
+					path = @"keys/waw.png";
 					break;
 				case 'ی':
-					path = @"keys\yey.png";
+					path = @"keys/yey.png";
 					break;
 				case 'ۍ':
-					path = @"keys\yay.png";
+					path = @"keys/yay.png";
 					break;
 				case 'ې':
-					path = @"keys\ye.png";
+					path = @"keys/ye.png";
 					break;
 				case 'ء':
-					path = @"keys\hamza.png";
+					path = @"keys/hamza.png";
 					break;
 				case 'ئ':
-					path = @"keys\hamzayay.png";
+					path = @"keys/hamzayay.png";
 					break;
 				case 'ؤ':
-					path = @"keys\hamzawaw.png";
+					path = @"keys/hamzawaw.png";
 					break;
 				case 'ة':
-					path = @"keys\gardathe.png";
+					path = @"keys/gardathe.png";
 					break;
 				// Unknown characters, including control characters, show the plain keyboard rather
 				// than returning null.
 				default:
-					path = @"keys\keyboard.png";
+					path = @"keys/keyboard.png";
 					break;
 			}
 
