@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -13,7 +12,6 @@ namespace Pashto_typing
     public class SecondGameIntroduction : Form
     {
         private const string CloudImage = @"keys/cloud.png";
-        private IContainer components;
         private int exercisenumber;
         private string ExKey;
         private string lesson;
@@ -87,15 +85,6 @@ namespace Pashto_typing
             Welcome welcome = new Welcome { MdiParent = MdiParent };
             Dispose();
             welcome.Show();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

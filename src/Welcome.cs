@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -29,7 +28,6 @@ namespace Pashto_typing
             "۵ ۶ ۷ ۸ ۹"
         };
 
-        private IContainer components;
         private Label label1;
         private ComboBox comboBox1;
         private Button button1;
@@ -72,15 +70,6 @@ namespace Pashto_typing
         private void button3_Click(object sender, EventArgs e)
         {
             MdiParent.Close();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
