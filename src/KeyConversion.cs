@@ -20,7 +20,7 @@ namespace Pashto_typing
 					path = @"keys/liwalhamza.png";
 					break;
                 case '؛':
-					path = @"keys/liwalgaf.png";
+					path = @"keys/liwalsemicolon.png";
 					break;
                 case 'ة':
 					path = @"keys/liwalgardathe.png";
