@@ -58,6 +58,7 @@ namespace Pashto_typing
                 comboBox1.SelectedIndex = 0;
                 // The path is relative to the current working directory, and FromFile throws if
                 // the file is missing.
+                panel3.BackgroundImage?.Dispose();
                 panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Windows.png");
 
                 WindowsInstructions.Visible = true;
@@ -66,6 +67,7 @@ namespace Pashto_typing
             else
             {
                 comboBox1.SelectedIndex = 1;
+                panel3.BackgroundImage?.Dispose();
                 panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Liwal.png");
                 Liwalinstructions.Visible = true;
                 WindowsInstructions.Visible = false;
@@ -83,6 +85,7 @@ namespace Pashto_typing
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is the Windows layout; every other index, including -1, shows Liwal.
+            panel3.BackgroundImage?.Dispose();
             if (comboBox1.SelectedIndex == 0)
             {
                 panel3.BackgroundImage = Image.FromFile(@"keys/Keyboard Guide Windows.png");
@@ -102,6 +105,10 @@ namespace Pashto_typing
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                panel3.BackgroundImage?.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -52,6 +52,7 @@ namespace Pashto_typing
             letterCloud?.Dispose();
             letterCloud = new Clouds(character.ToString(), CloudImage, 60, 200, new Point(70, 100), true) { Location = new Point(401, 240) };
             Controls.Add(letterCloud);
+            panel1.BackgroundImage?.Dispose();
             panel1.BackgroundImage = Image.FromFile(MainMdiContainer.keyboardlayout.Equals("Liwal")
                 ? KeyConversion.MapLiwalCharacterToPath(character)
                 : KeyConversion.MapWindowsCharactersToPath(character));
