@@ -12,6 +12,7 @@ namespace Pashto_typing
         private BindingSource bindingSource1;
         private IContainer components;
         public string CloudText;
+        private Image img;
 
       
         /// <summary>
@@ -42,7 +43,7 @@ namespace Pashto_typing
                 // Image.FromFile reports a file it cannot read as an image with
                 // OutOfMemoryException. That is caught below, leaving the control at default size
                 // with no children.
-                Image img = Image.FromFile(ImagePath);
+                img = Image.FromFile(ImagePath);
                 Panel CloudPanel = new Panel();
                 CloudPanel.Width = img.Width;
                 CloudPanel.Height = img.Height;
@@ -104,6 +105,10 @@ namespace Pashto_typing
         }
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                img?.Dispose();
+            }
             base.Dispose(disposing);
         }
         private void InitializeComponent()
